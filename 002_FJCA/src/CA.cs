@@ -176,6 +176,8 @@ namespace FJCA
         public Dictionary<string, string> LO_GetSignInfo()
         {
             Dictionary<string, string> dict = new Dictionary<string, string>();
+            dict.Add("stampSinger", CertName);
+            dict.Add("serial", CertSerial);
             return dict;
         }
         private bool HasDalneDorDoro(string DisplayVersion)

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace FJCA
+{
+    public partial class FrmFJCALO : Form
+    {
+        public FrmFJCALO()
+        {
+            InitializeComponent();
+        }
+    }
+}
