@@ -13,7 +13,7 @@ using System.Windows.Forms;
 [ DefaultEvent("StampComplete") ]
 [ DesignTimeVisible(true) ]
 [ AxHost.ClsidAttribute("{30551d74-0701-4361-916e-7b4847f4b168}") ]
-public class AxSDPAX : AxHost
+public partial class AxSDPAX : AxHost
 {
     /// <summary>
     /// Null until AttachInterfaces succeeds, so every property and method checks it first and

@@ -23,6 +23,23 @@ namespace Host
             Console.WriteLine("Extension: " + ca.Extension);
             Console.WriteLine("Icon: " + ca.Icon.Size);
 
+            // The host shows no window: off Windows, Mono's AxHost cannot create the control's window.
+            ca.Init();
+            foreach (System.Windows.Forms.Control control in ca.Panel.Controls)
+            {
+                Console.WriteLine("Panel holds: " + control.GetType().FullName + " \"" + control.Name + "\"");
+            }
+            Console.WriteLine("LoadDoc(" + args[0] + "): " + ca.LoadDoc(args[0]));
+            int count = ca.GetSealCount();
+            Console.WriteLine("Seals: " + count);
+            if (count > 0)
+            {
+                Console.WriteLine("Seal 0:");
+                Print(ca.GetSignInfo(0));
+            }
+            Console.WriteLine("Seal list: " + ca.GetSignList());
+            Console.WriteLine("Save(" + args[1] + "): " + ca.Save(args[1]));
+
             if (ca.SupportLO)
             {
                 ca.LO_Init();
