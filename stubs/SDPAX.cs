@@ -9,18 +9,17 @@ namespace SDPAXLib
 {
     public class SDPAX : _DSDPAX
     {
+        static readonly Regex Stamp = new Regex("<Stamp>(.*?)</Stamp>", RegexOptions.Singleline);
         string doc;
-
-        MatchCollection Stamps()
-        {
-            return Regex.Matches(doc ?? "", "<Stamp>(.*?)</Stamp>", RegexOptions.Singleline);
-        }
+        // The loaded document's seals, found once when it is loaded; none before that.
+        MatchCollection stamps = Stamp.Matches("");
 
         public bool ImportDocFile(string inFile)
         {
             try
             {
                 doc = File.ReadAllText(inFile);
+                stamps = Stamp.Matches(doc);
                 return true;
             }
             catch (Exception)
@@ -31,12 +30,12 @@ namespace SDPAXLib
 
         public short GetStampNum()
         {
-            return (short)Stamps().Count;
+            return (short)stamps.Count;
         }
 
         public string GetStampSigner(short index)
         {
-            return Stamps()[index - 1].Groups[1].Value;
+            return stamps[index - 1].Groups[1].Value;
         }
 
         public bool HaveStamp()
