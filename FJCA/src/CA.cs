@@ -138,34 +138,34 @@ namespace FJCA
         /// </summary>
         public string LO_Sign(string data)
         {
-            var forml = frmlo.fjca;
-            if (!forml.OpenFJCAUSBKey())
+            var usbKey = frmlo.fjca;
+            if (!usbKey.OpenFJCAUSBKey())
             {
                 throw new Exception("打开证书失败");
             }
-            if (!forml.ReadCertFromKey())
+            if (!usbKey.ReadCertFromKey())
             {
                 // Every failure after the key is opened closes it before throwing.
-                forml.CloseUSBKey();
+                usbKey.CloseUSBKey();
                 throw new Exception("读取签名证书失败");
             }
             // The certificate is kept so LO_GetCertData returns the one from the most recent
             // signing; it is empty until a signing reaches this step.
-            CertData = forml.GetCertData();
-            if (!forml.ReadCertNameFromKey())
+            CertData = usbKey.GetCertData();
+            if (!usbKey.ReadCertNameFromKey())
             {
-                forml.CloseUSBKey();
+                usbKey.CloseUSBKey();
                 throw new Exception("读取签名证书名字和序列号失败");
             }
-            CertName = forml.GetCertName();
-            CertSerial = forml.GetCertSerial();
-            if (!forml.SignDataWithKey(data))
+            CertName = usbKey.GetCertName();
+            CertSerial = usbKey.GetCertSerial();
+            if (!usbKey.SignDataWithKey(data))
             {
-                forml.CloseUSBKey();
+                usbKey.CloseUSBKey();
                 throw new Exception("对数据签名失败");
             }
-            string signature = forml.GetSignData();
-            forml.CloseUSBKey();
+            string signature = usbKey.GetSignData();
+            usbKey.CloseUSBKey();
 
             return signature;
         }
