@@ -383,12 +383,11 @@ public partial class AxSDPAX : AxHost
     {
         if (ocx == null)
             throw new AxHost.InvalidActiveXStateException("SelectFileDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
-        // The default assignment and the cast below have no effect at run time; the value comes
+        // The default assignment below has no effect at run time; the value comes
         // straight from the control.
         System.String retVal_ = default(System.String);
         retVal_ = ocx.SelectFileDlg();
-        System.String _retVal = (System.String)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     /// <summary>
@@ -401,8 +400,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("VerifyStampFile", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.VerifyStampFile(inFile);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Int32 GetSaveStampFile()
@@ -411,8 +409,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("GetSaveStampFile", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Int32 retVal_ = default(System.Int32);
         retVal_ = ocx.GetSaveStampFile();
-        System.Int32 _retVal = (System.Int32)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean UploadFile(System.String inFile)
@@ -421,8 +418,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("UploadFile", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.UploadFile(inFile);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean SDPPrintTo(System.String inFile)
@@ -431,8 +427,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("SDPPrintTo", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.SDPPrintTo(inFile);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean SelectSysPrinter()
@@ -441,8 +436,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("SelectSysPrinter", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.SelectSysPrinter();
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean GetNeedSaveDoc()
@@ -451,8 +445,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("GetNeedSaveDoc", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.GetNeedSaveDoc();
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual void CancelStamp()
@@ -471,8 +464,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("GetStampSigner", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.String retVal_ = default(System.String);
         retVal_ = ocx.GetStampSigner(index);
-        System.String _retVal = (System.String)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     /// <summary>
@@ -492,8 +484,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("SaveStampFile", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.SaveStampFile(outFile);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean ImportDocFile(System.String inFile)
@@ -502,8 +493,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("ImportDocFile", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.ImportDocFile(inFile);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     /// <summary>
@@ -515,8 +505,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("StampFileNoUI", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.StampFileNoUI(inFile, outFile, stampPos);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     /// <summary>
@@ -529,8 +518,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("StampOpenFJCA", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.StampOpenFJCA();
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual void StampCloseFJCA()
@@ -546,8 +534,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("LoadFormFile", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.LoadFormFile();
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean EncryptLocalFile(System.String inFile, System.String outFile)
@@ -556,8 +543,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("EncryptLocalFile", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.EncryptLocalFile(inFile, outFile);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean DecryptLocalFile(System.String inFile, System.String outFile)
@@ -566,8 +552,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("DecryptLocalFile", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.DecryptLocalFile(inFile, outFile);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean DecryptRemote(System.String remoteSrc, System.String outFile)
@@ -576,8 +561,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("DecryptRemote", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.DecryptRemote(remoteSrc, outFile);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean OpenFJCA()
@@ -586,8 +570,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("OpenFJCA", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.OpenFJCA();
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean LoadFromSrc(System.String srcUrl)
@@ -596,8 +579,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("LoadFromSrc", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.LoadFromSrc(srcUrl);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual void HideStampBut()
@@ -620,8 +602,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("SaveEncStampFile", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.SaveEncStampFile(inFile);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean StampEncFileNoUI(System.String inFile, System.String outFile, System.Int16 stampPos)
@@ -630,8 +611,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("StampEncFileNoUI", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.StampEncFileNoUI(inFile, outFile, stampPos);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean HaveStamp()
@@ -640,8 +620,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("HaveStamp", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.HaveStamp();
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.String ConvertToStream(System.String inFile)
@@ -650,8 +629,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("ConvertToStream", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.String retVal_ = default(System.String);
         retVal_ = ocx.ConvertToStream(inFile);
-        System.String _retVal = (System.String)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean AddLocalFile(System.String inFile)
@@ -660,8 +638,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("AddLocalFile", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.AddLocalFile(inFile);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean AddRemoteFile(System.String remoteSrc)
@@ -670,8 +647,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("AddRemoteFile", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.AddRemoteFile(remoteSrc);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Int32 GetPageTotal()
@@ -680,8 +656,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("GetPageTotal", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Int32 retVal_ = default(System.Int32);
         retVal_ = ocx.GetPageTotal();
-        System.Int32 _retVal = (System.Int32)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     /// <summary>
@@ -700,8 +675,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("ConvertToFile", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.ConvertToFile(inFile, outFile);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     /// <summary>
@@ -713,8 +687,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("StampFileXY", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.StampFileXY(pageNum, cx, cy);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Boolean SaveStampFileDlg(System.String outFile)
@@ -723,8 +696,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("SaveStampFileDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.SaveStampFileDlg(outFile);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     /// <summary>
@@ -750,8 +722,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("LoadSDPFromSrc", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Boolean retVal_ = default(System.Boolean);
         retVal_ = ocx.LoadSDPFromSrc(srcUrl, fileType);
-        System.Boolean _retVal = (System.Boolean)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
     public virtual System.Int16 GetStampNum()
@@ -760,8 +731,7 @@ public partial class AxSDPAX : AxHost
             throw new AxHost.InvalidActiveXStateException("GetStampNum", AxHost.ActiveXInvokeKind.MethodInvoke);
         System.Int16 retVal_ = default(System.Int16);
         retVal_ = ocx.GetStampNum();
-        System.Int16 _retVal = (System.Int16)retVal_;
-        return _retVal;
+        return retVal_;
     }
 
 
