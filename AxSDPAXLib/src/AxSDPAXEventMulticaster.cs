@@ -23,21 +23,15 @@ public class AxSDPAXEventMulticaster : SDPAXLib._DSDPAXEvents
     /// </summary>
     public virtual void StampComplete()
     {
-        System.EventArgs e = new System.EventArgs();
-
-        parent.RaiseOnStampComplete(parent, e);
+        parent.RaiseOnStampComplete(parent, new System.EventArgs());
     }
     public virtual void StampCancel()
     {
-        System.EventArgs e = new System.EventArgs();
-
-        parent.RaiseOnStampCancel(parent, e);
+        parent.RaiseOnStampCancel(parent, new System.EventArgs());
     }
     public virtual void StampDelete()
     {
-        System.EventArgs e = new System.EventArgs();
-
-        parent.RaiseOnStampDelete(parent, e);
+        parent.RaiseOnStampDelete(parent, new System.EventArgs());
     }
 }
 
