@@ -107,19 +107,19 @@ namespace FJCA
             // With no seals the loop is skipped and the result is "[]".
             short count = frm.fjca.GetStampNum();
             Dictionary<string, string> dict = null;
-            string li = "[";
+            string json = "[";
             for (short i = 0; i < count; i++)
             {
                 dict = GetSignInfo(i);
-                li += "{\"serial\":\"" + dict["serial"] + "\",\"stampSinger\":\"" + dict["stampSinger"] + "\",\"singerSFZ\":\"" + dict["singerSFZ"] + "\",\"stampZT\":\"" + dict["stampZT"] + "\",\"stampSJ\":\"" + dict["stampSJ"] + "\"}";
+                json += "{\"serial\":\"" + dict["serial"] + "\",\"stampSinger\":\"" + dict["stampSinger"] + "\",\"singerSFZ\":\"" + dict["singerSFZ"] + "\",\"stampZT\":\"" + dict["stampZT"] + "\",\"stampSJ\":\"" + dict["stampSJ"] + "\"}";
                 // A comma goes only between items; with 3 seals, commas follow items 0 and 1.
                 if (i != count - 1)
                 {
-                    li += ",";
+                    json += ",";
                 }
             }
-            li += "]";
-            return li;
+            json += "]";
+            return json;
         }
         string CertData = "";
         string CertName = "";
